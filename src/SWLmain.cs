@@ -1,0 +1,337 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+using System.IO;
+
+namespace QUAVITEC
+{
+    public partial class SWLmain : Form
+    {
+        private object path1;
+        private object path2;
+        private object path3;
+        private object path4;
+        private object tc1;
+        private object pb1r;
+        private object t1rs;
+        private object[] t2darr;
+        private object tc2;
+        private object t2rs;
+        private object actin2;
+
+        public SWLmain()
+        {
+            Load += SWLmain_Load;
+
+            // Paths are built from the application folder, so records are stored next to the
+            // executable. SWLmain_Load creates these folders if they are missing.
+            path1 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords";
+            path2 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords/records.swlf";
+            path3 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup";
+            path4 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup/recordsbcp.swlf";
+            tc1 = 0;
+            pb1r = 0;
+            t1rs = 0;
+            tc2 = 0;
+            t2rs = 0;
+            actin2 = 0;
+
+            InitializeComponent();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(RichTextBox1.Text, "", false) != 0)
+                ListBox1.Items.Add(RichTextBox1.Text.ToString());
+            else
+            {
+                Interaction.MsgBox("Don't be a clown, write something", MsgBoxStyle.OkOnly);
+            }
+
+
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            if (!(ListBox1.SelectedIndex == -1))
+            {
+                // Each moved plan item becomes a block made of a separator line, a timestamp and
+                // the item text. The item is removed only after it has been appended, so its index
+                // is still valid during the append.
+                RichTextBox2.AppendText(Conversions.ToString(Operators.AddObject(Operators.AddObject("\r\n-------------------\r\n" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\r\n", ListBox1.Items[ListBox1.SelectedIndex]), "\r\n")));
+
+                ListBox1.Items.RemoveAt(ListBox1.SelectedIndex);
+            }
+            else
+            {
+                Interaction.MsgBox("Don't be a clown, select something", MsgBoxStyle.OkOnly);
+            }
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            if (!(ListBox1.SelectedIndex == -1))
+            {
+                ListBox1.Items.RemoveAt(ListBox1.SelectedIndex);
+            }
+            else
+            {
+                Interaction.MsgBox("Don't be a clown, select something", MsgBoxStyle.OkOnly);
+            }
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            if (!(Operators.CompareString(RichTextBox2.Text, "", false) == 0))
+            {
+                RichTextBox3.AppendText(RichTextBox2.Text);
+                // Opens the records file in append mode, so each save adds a "Log:" header with a
+                // timestamp followed by the session lines. Earlier saves are never overwritten.
+                // RichTextBox2 is not cleared afterward, so saving twice writes the same session
+                // twice.
+                StreamWriter logWriter = QUAVITEC.My.MyProject.Computer.FileSystem.OpenTextFileWriter(Conversions.ToString(path2), true);
+                logWriter.WriteLine("\r\nLog: " + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
+                foreach (string line in RichTextBox2.Lines)
+                {
+                    logWriter.WriteLine(line);
+                }
+                logWriter.Close();
+                // Reloads the whole file so RichTextBox3 matches what is on disk. This replaces
+                // the text appended to it just above.
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(path2)).ToString();
+            }
+            else
+            {
+                Interaction.MsgBox("Don't be a clown, the log is empty", MsgBoxStyle.OkOnly);
+            }
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(RichTextBox2.Text, "", false) != 0)
+                RichTextBox2.Text = "";
+            else
+            {
+                Interaction.MsgBox("Don't be a clown, the log is empty", MsgBoxStyle.OkOnly);
+            }
+        }
+
+        private void SWLmain_Load(object sender, EventArgs e)
+        {
+            Label6.Hide();
+            Label8.Hide();
+
+            if (!Directory.Exists(Conversions.ToString(path1)))
+                Directory.CreateDirectory(Conversions.ToString(path1));
+
+            if (!Directory.Exists(Conversions.ToString(path3)))
+                Directory.CreateDirectory(Conversions.ToString(path3));
+
+            // Creates an empty records file on first run, so that ReadAllText here and the later
+            // appends find a file in place. File.Create's stream is closed right away so that the
+            // file is not held open.
+            if (!QUAVITEC.My.MyProject.Computer.FileSystem.FileExists(Conversions.ToString(path2)))
+            {
+                File.Create(Conversions.ToString(path2)).Close();
+            }
+            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(path2)).ToString();
+        }
+
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            // Always overwrites the single backup file, so only the latest backup is kept.
+            QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(path2), Conversions.ToString(path4), true);
+        }
+
+        private void Button7_Click(object sender, EventArgs e)
+        {
+            // tc1 works as a toggle: 0 means idle and the press starts the timer, any other value
+            // means running and the press stops it.
+            if (Operators.ConditionalCompareObjectEqual(tc1, (object)0, false))
+            {
+                if (decimal.Compare(NumericUpDown1.Value, 0m) > 0)
+                {
+                    // The value is read once when the timer starts. Later edits to NumericUpDown1
+                    // do not change a countdown that is already running.
+                    t1rs = NumericUpDown1.Value;
+                    tc1 = 1;
+                    Timer1.Enabled = true;
+                    Label6.Text = t1rs.ToString();
+                    Label6.Show();
+                    Button7.Text = "Stop";
+                }
+                else
+                {
+                    Interaction.MsgBox("Don't be a clown and set duration", MsgBoxStyle.OkOnly);
+                }
+            }
+            else
+            {
+                Timer1.Enabled = false;
+                Button7.Text = "Rest";
+                tc1 = 0;
+            }
+        }
+
+        /// <summary>
+        /// Counts down once per second from the value taken when the timer started, so a setting of
+        /// 3 shows 3, 2, 1, 0 and then "Rest Complete" on the following tick. tc1 goes back to 0 so
+        /// the next press of Button7 starts a new rest.
+        /// </summary>
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (Operators.ConditionalCompareObjectGreater(t1rs, 0, false))
+            {
+                t1rs = Operators.SubtractObject(t1rs, 1);
+                Label6.Text = t1rs.ToString();
+            }
+            else
+            {
+                Label6.Text = "Rest Complete";
+                Timer1.Enabled = false;
+                Button7.Text = "Rest";
+                tc1 = 0;
+            }
+
+        }
+
+        private void Button8_Click(object sender, EventArgs e)
+        {
+            int actin1;
+
+            if (!(Operators.CompareString(TextBox1.Text, "", false) == 0))
+            {
+                if (Operators.ConditionalCompareObjectEqual(tc2, (object)0, false))
+                {
+                    // The split yields at least one element for non-empty text, so indexing
+                    // t2darr[0] below is within range.
+                    var darr = TextBox1.Text.Split(',');
+
+                    actin1 = 0;
+
+
+                    // Every entry must be numeric and above zero, otherwise actin1 flags the whole
+                    // scheme. An empty entry from "5,,3" or a trailing comma counts as non-numeric
+                    // and rejects the input.
+                    foreach (var diarr in darr)
+                    {
+                        if (Versioned.IsNumeric(diarr))
+                        {
+                            if (!(Conversions.ToDouble(diarr) > 0d))
+                                actin1 = 1;
+                        }
+                        else
+                        {
+                            actin1 = 1;
+                        }
+                    }
+                    
+                    if (Operators.ConditionalCompareObjectEqual(actin1,1,false))
+                    
+                        Interaction.MsgBox("Don't be a clown, set a valid interval scheme", MsgBoxStyle.OkOnly);
+                    
+                    else
+                    {
+                        t2darr = darr;
+                        Timer2.Enabled = true;
+                        tc2 = 1;
+                        actin2 = 0;
+                        // t2rs starts as the raw string from the split; the late-bound subtract in
+                        // Timer2_Tick converts it to a number on first use, so the first tick
+                        // shows the text exactly as typed.
+                        t2rs = t2darr[0];
+                        Label8.Text = Conversions.ToString(t2rs);
+                        Label8.Show();
+                        Button8.Text = "Stop Interval";
+                        Interaction.Beep();
+                    }
+                }
+                else
+                {
+                    // A second press while the circuit runs stops it here. It does not wait for
+                    // the current segment to finish.
+                    Interaction.Beep();
+                    tc2 = 0;
+                    actin2 = 0;
+                    Timer2.Enabled = false;
+                    Label8.Text = "Interval Stopped";
+                    Button8.Text = "Start Interval";
+                }
+            }
+            else
+            {
+                Interaction.MsgBox("Don't be a clown, set a valid interval scheme", MsgBoxStyle.OkOnly);
+            }
+        }
+
+        /// <summary>
+        /// Advances the circuit one second per tick. A segment of N seconds shows N, N-1 ... 1 and
+        /// then spends one tick at zero before the next segment is loaded, so "5,3" beeps at the
+        /// switch and runs about 10 ticks in all. Stopping is two-stage: the last segment only sets
+        /// tc2 to 0, and the next tick disables the timer and shows the completion text.
+        /// </summary>
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+            if (Operators.ConditionalCompareObjectEqual(tc2, (object)1, false))
+            {
+                if (Operators.ConditionalCompareObjectLess(actin2, t2darr.Length, false))
+                {
+                    if (Operators.ConditionalCompareObjectGreater(t2rs, 0, false))
+                    {
+                        Label8.Text = Conversions.ToString(t2rs);
+                        t2rs = Operators.SubtractObject(t2rs, 1);
+                    }
+                    else
+                    {
+                        if (Operators.ConditionalCompareObjectLess(actin2, t2darr.Length - 1, false))
+                        {
+                            Interaction.Beep();
+                            actin2 = Operators.AddObject(actin2, 1);
+                            t2rs = t2darr[Conversions.ToInteger(actin2)];
+                        }
+                        else
+                        {
+                            tc2 = 0;
+                            Interaction.Beep();
+                        }
+                    }
+                }
+            }
+            else
+            {
+                Timer2.Enabled = false;
+                Label8.Text = "Interval Completed";
+                Button8.Text = "Start Interval";
+            }
+
+        }
+
+        private void PictureBox1_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://projects.example/active-projects/");
+        }
+
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog1.ShowDialog();
+
+            TextBox2.Text = OpenFileDialog1.FileName.ToString();
+        }
+        private void Button10_Click(object sender, EventArgs e)
+        {
+
+            if (Operators.CompareString(TextBox2.Text, "", false) == 0)
+                Interaction.MsgBox("Don't be a clown, choose a file to load", MsgBoxStyle.OkOnly);
+            else
+            {
+                // Overwrites records.swlf with the chosen file. The previous records are lost
+                // unless a backup was made first with Button6.
+                QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(TextBox2.Text, Conversions.ToString(path2), true);
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(path2)).ToString();
+            }
+        }
+
+    }
+}
