@@ -60,40 +60,20 @@ namespace QUAVITEC.Tests
             return messages > before;
         }
 
-        [Fact]
-        public void StartCreatesTheRecordFoldersAndShowsTheRecordFile()
+        // Writes each plan and adds it to the plan list, as a person would.
+        void Plan(params string[] plans)
         {
-            Open();
-            Assert.True(Directory.Exists(Backups));
-            Assert.Equal("", File.ReadAllText(RecordFile));
-            Assert.Equal("", form.RichTextBox3.Text);
-
-            File.WriteAllText(RecordFile, "Log: earlier");
-            Open();
-            Assert.Equal("Log: earlier", File.ReadAllText(RecordFile));
-            Assert.Equal("Log: earlier", form.RichTextBox3.Text);
+            foreach (var plan in plans)
+            {
+                form.RichTextBox1.Text = plan;
+                form.Button1.PerformClick();
+            }
         }
 
-        [Fact]
-        public void AddToListAddsTheTextInOrder()
+        // Adds the plan to the list and moves it to the current log.
+        void Log(string plan)
         {
-            Open();
-            form.RichTextBox1.Text = "Squat 5x5";
-            form.Button1.PerformClick();
-            form.RichTextBox1.Text = "Bench 3x8";
-            form.Button1.PerformClick();
-            Assert.Equal(new object[] { "Squat 5x5", "Bench 3x8" }, form.ListBox1.Items.Cast<object>());
-
-            form.RichTextBox1.Text = "";
-            Assert.True(Message(form.Button1.PerformClick));
-            Assert.Equal(2, form.ListBox1.Items.Count);
-        }
-
-        // Adds the text to the plan list and moves it to the current log, as a person would.
-        void Log(string text)
-        {
-            form.RichTextBox1.Text = text;
-            form.Button1.PerformClick();
+            Plan(plan);
             form.ListBox1.SelectedIndex = form.ListBox1.Items.Count - 1;
             form.Button2.PerformClick();
         }
@@ -115,13 +95,36 @@ namespace QUAVITEC.Tests
         }
 
         [Fact]
+        public void StartCreatesTheRecordFoldersAndShowsTheRecordFile()
+        {
+            Open();
+            Assert.True(Directory.Exists(Backups));
+            Assert.Equal("", File.ReadAllText(RecordFile));
+            Assert.Equal("", form.RichTextBox3.Text);
+
+            File.WriteAllText(RecordFile, "Log: earlier");
+            Open();
+            Assert.Equal("Log: earlier", File.ReadAllText(RecordFile));
+            Assert.Equal("Log: earlier", form.RichTextBox3.Text);
+        }
+
+        [Fact]
+        public void AddToListAddsTheTextInOrder()
+        {
+            Open();
+            Plan("Squat 5x5", "Bench 3x8");
+            Assert.Equal(new object[] { "Squat 5x5", "Bench 3x8" }, form.ListBox1.Items.Cast<object>());
+
+            form.RichTextBox1.Text = "";
+            Assert.True(Message(form.Button1.PerformClick));
+            Assert.Equal(2, form.ListBox1.Items.Count);
+        }
+
+        [Fact]
         public void AddToLogMovesTheSelectedItemWithATimestamp()
         {
             Open();
-            form.RichTextBox1.Text = "Squat 5x5";
-            form.Button1.PerformClick();
-            form.RichTextBox1.Text = "Bench 3x8";
-            form.Button1.PerformClick();
+            Plan("Squat 5x5", "Bench 3x8");
             form.ListBox1.SelectedIndex = 0;
             form.Button2.PerformClick();
             Assert.Equal(new object[] { "Bench 3x8" }, form.ListBox1.Items.Cast<object>());
@@ -141,8 +144,7 @@ namespace QUAVITEC.Tests
         public void DeleteRemovesTheSelectedItemOnly()
         {
             Open();
-            form.RichTextBox1.Text = "Squat 5x5";
-            form.Button1.PerformClick();
+            Plan("Squat 5x5");
             form.ListBox1.SelectedIndex = 0;
             form.Button3.PerformClick();
             Assert.Empty(form.ListBox1.Items);
