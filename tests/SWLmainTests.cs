@@ -136,7 +136,7 @@ namespace QUAVITEC.Tests
             form.ListBox1.SelectedIndex = -1;
             var log = form.RichTextBox2.Text;
             Assert.True(Message(form.Button2.PerformClick));
-            Assert.Equal(1, form.ListBox1.Items.Count);
+            Assert.Single(form.ListBox1.Items);
             Assert.Equal(log, form.RichTextBox2.Text);
         }
 
@@ -153,7 +153,7 @@ namespace QUAVITEC.Tests
             form.Button1.PerformClick();
             form.ListBox1.SelectedIndex = -1;
             Assert.True(Message(form.Button3.PerformClick));
-            Assert.Equal(1, form.ListBox1.Items.Count);
+            Assert.Single(form.ListBox1.Items);
         }
 
         [Fact]
