@@ -43,13 +43,12 @@ namespace QUAVITEC.Tests
             form?.Dispose();
         }
 
-        SWLmain Open()
+        void Open()
         {
             form?.Dispose();
             form = new SWLmain();
             form.Show();
             Application.DoEvents();
-            return form;
         }
 
         // Runs the click and tells whether it opened a message box.
