@@ -322,7 +322,7 @@ namespace QUAVITEC
         private void Button10_Click(object sender, EventArgs e)
         {
 
-            if (Operators.CompareString(TextBox2.Text, "", false) == 0)
+            if (Operators.CompareString(TextBox2.Text, "", false) == 0 || !QUAVITEC.My.MyProject.Computer.FileSystem.FileExists(TextBox2.Text))
                 Interaction.MsgBox("Don't be a clown, choose a file to load", MsgBoxStyle.OkOnly);
             else
             {

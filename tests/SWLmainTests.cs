@@ -209,6 +209,10 @@ namespace QUAVITEC.Tests
             Open();
             form.TextBox2.Text = "";
             Assert.True(Message(form.Button10.PerformClick));
+            var records = File.ReadAllText(RecordFile);
+            form.TextBox2.Text = Path.Combine(Backups, "missing.swlf");
+            Assert.True(Message(form.Button10.PerformClick));
+            Assert.Equal(records, File.ReadAllText(RecordFile));
 
             var chosen = Path.Combine(Backups, "chosen.swlf");
             File.WriteAllText(chosen, "Log: chosen");
