@@ -8,10 +8,10 @@ namespace QUAVITEC
 {
     public partial class SWLmain : Form
     {
-        private object path1;
-        private object path2;
-        private object path3;
-        private object path4;
+        private object recordsFolder;
+        private object recordsFile;
+        private object backupFolder;
+        private object backupFile;
         private object tc1;
         private object pb1r;
         private object t1rs;
@@ -26,10 +26,10 @@ namespace QUAVITEC
 
             // Paths are built from the application folder, so records are stored next to the
             // executable. SWLmain_Load creates these folders if they are missing.
-            path1 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords";
-            path2 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords/records.swlf";
-            path3 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup";
-            path4 = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup/recordsbcp.swlf";
+            recordsFolder = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords";
+            recordsFile = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords/records.swlf";
+            backupFolder = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup";
+            backupFile = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup/recordsbcp.swlf";
             tc1 = 0;
             pb1r = 0;
             t1rs = 0;
@@ -90,7 +90,7 @@ namespace QUAVITEC
                 // timestamp followed by the session lines. Earlier saves are never overwritten.
                 // RichTextBox2 is not cleared afterward, so saving twice writes the same session
                 // twice.
-                StreamWriter logWriter = QUAVITEC.My.MyProject.Computer.FileSystem.OpenTextFileWriter(Conversions.ToString(path2), true);
+                StreamWriter logWriter = QUAVITEC.My.MyProject.Computer.FileSystem.OpenTextFileWriter(Conversions.ToString(recordsFile), true);
                 logWriter.WriteLine("\r\nLog: " + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                 foreach (string line in RichTextBox2.Lines)
                 {
@@ -99,7 +99,7 @@ namespace QUAVITEC
                 logWriter.Close();
                 // Reloads the whole file so RichTextBox3 matches what is on disk. This replaces
                 // the text appended to it just above.
-                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(path2)).ToString();
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile)).ToString();
             }
             else
             {
@@ -122,27 +122,27 @@ namespace QUAVITEC
             Label6.Hide();
             Label8.Hide();
 
-            if (!Directory.Exists(Conversions.ToString(path1)))
-                Directory.CreateDirectory(Conversions.ToString(path1));
+            if (!Directory.Exists(Conversions.ToString(recordsFolder)))
+                Directory.CreateDirectory(Conversions.ToString(recordsFolder));
 
-            if (!Directory.Exists(Conversions.ToString(path3)))
-                Directory.CreateDirectory(Conversions.ToString(path3));
+            if (!Directory.Exists(Conversions.ToString(backupFolder)))
+                Directory.CreateDirectory(Conversions.ToString(backupFolder));
 
             // Creates an empty records file on first run, so that ReadAllText here and the later
             // appends find a file in place. File.Create's stream is closed right away so that the
             // file is not held open.
-            if (!QUAVITEC.My.MyProject.Computer.FileSystem.FileExists(Conversions.ToString(path2)))
+            if (!QUAVITEC.My.MyProject.Computer.FileSystem.FileExists(Conversions.ToString(recordsFile)))
             {
-                File.Create(Conversions.ToString(path2)).Close();
+                File.Create(Conversions.ToString(recordsFile)).Close();
             }
-            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(path2)).ToString();
+            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile)).ToString();
         }
 
 
         private void Button6_Click(object sender, EventArgs e)
         {
             // Always overwrites the single backup file, so only the latest backup is kept.
-            QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(path2), Conversions.ToString(path4), true);
+            QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(recordsFile), Conversions.ToString(backupFile), true);
         }
 
         private void Button7_Click(object sender, EventArgs e)
@@ -328,8 +328,8 @@ namespace QUAVITEC
             {
                 // Overwrites records.swlf with the chosen file. The previous records are lost
                 // unless a backup was made first with Button6.
-                QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(TextBox2.Text, Conversions.ToString(path2), true);
-                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(path2)).ToString();
+                QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(TextBox2.Text, Conversions.ToString(recordsFile), true);
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile)).ToString();
             }
         }
 
