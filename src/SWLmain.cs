@@ -12,9 +12,9 @@ namespace QUAVITEC
         private object recordsFile;
         private object backupFolder;
         private object backupFile;
-        private object tc1;
+        private object restRunning;
         private object pb1r;
-        private object t1rs;
+        private object restSecondsLeft;
         private object[] t2darr;
         private object tc2;
         private object t2rs;
@@ -30,9 +30,9 @@ namespace QUAVITEC
             recordsFile = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecords/records.swlf";
             backupFolder = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup";
             backupFile = AppDomain.CurrentDomain.BaseDirectory + "/WorkoutRecordsBackup/recordsbcp.swlf";
-            tc1 = 0;
+            restRunning = 0;
             pb1r = 0;
-            t1rs = 0;
+            restSecondsLeft = 0;
             tc2 = 0;
             t2rs = 0;
             actin2 = 0;
@@ -147,18 +147,18 @@ namespace QUAVITEC
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            // tc1 works as a toggle: 0 means idle and the press starts the timer, any other value
-            // means running and the press stops it.
-            if (Operators.ConditionalCompareObjectEqual(tc1, (object)0, false))
+            // restRunning works as a toggle: 0 means idle and the press starts the timer, any other
+            // value means running and the press stops it.
+            if (Operators.ConditionalCompareObjectEqual(restRunning, (object)0, false))
             {
                 if (decimal.Compare(NumericUpDown1.Value, 0m) > 0)
                 {
                     // The value is read once when the timer starts. Later edits to NumericUpDown1
                     // do not change a countdown that is already running.
-                    t1rs = NumericUpDown1.Value;
-                    tc1 = 1;
+                    restSecondsLeft = NumericUpDown1.Value;
+                    restRunning = 1;
                     Timer1.Enabled = true;
-                    Label6.Text = t1rs.ToString();
+                    Label6.Text = restSecondsLeft.ToString();
                     Label6.Show();
                     Button7.Text = "Stop";
                 }
@@ -171,28 +171,28 @@ namespace QUAVITEC
             {
                 Timer1.Enabled = false;
                 Button7.Text = "Rest";
-                tc1 = 0;
+                restRunning = 0;
             }
         }
 
         /// <summary>
         /// Counts down once per second from the value taken when the timer started, so a setting of
-        /// 3 shows 3, 2, 1, 0 and then "Rest Complete" on the following tick. tc1 goes back to 0 so
-        /// the next press of Button7 starts a new rest.
+        /// 3 shows 3, 2, 1, 0 and then "Rest Complete" on the following tick. restRunning goes back to
+        /// 0 so the next press of Button7 starts a new rest.
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectGreater(t1rs, 0, false))
+            if (Operators.ConditionalCompareObjectGreater(restSecondsLeft, 0, false))
             {
-                t1rs = Operators.SubtractObject(t1rs, 1);
-                Label6.Text = t1rs.ToString();
+                restSecondsLeft = Operators.SubtractObject(restSecondsLeft, 1);
+                Label6.Text = restSecondsLeft.ToString();
             }
             else
             {
                 Label6.Text = "Rest Complete";
                 Timer1.Enabled = false;
                 Button7.Text = "Rest";
-                tc1 = 0;
+                restRunning = 0;
             }
 
         }
