@@ -15,10 +15,10 @@ namespace QUAVITEC
         private object restRunning;
         private object pb1r;
         private object restSecondsLeft;
-        private object[] t2darr;
-        private object tc2;
-        private object t2rs;
-        private object actin2;
+        private object[] circuitIntervals;
+        private object circuitRunning;
+        private object intervalSecondsLeft;
+        private object intervalIndex;
 
         public SWLmain()
         {
@@ -33,9 +33,9 @@ namespace QUAVITEC
             restRunning = 0;
             pb1r = 0;
             restSecondsLeft = 0;
-            tc2 = 0;
-            t2rs = 0;
-            actin2 = 0;
+            circuitRunning = 0;
+            intervalSecondsLeft = 0;
+            intervalIndex = 0;
 
             InitializeComponent();
         }
@@ -177,8 +177,8 @@ namespace QUAVITEC
 
         /// <summary>
         /// Counts down once per second from the value taken when the timer started, so a setting of
-        /// 3 shows 3, 2, 1, 0 and then "Rest Complete" on the following tick. restRunning goes back to
-        /// 0 so the next press of Button7 starts a new rest.
+        /// 3 shows 3, 2, 1, 0 and then "Rest Complete" on the following tick. restRunning goes back
+        /// to 0 so the next press of Button7 starts a new rest.
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
@@ -199,50 +199,50 @@ namespace QUAVITEC
 
         private void Button8_Click(object sender, EventArgs e)
         {
-            int actin1;
+            int invalidScheme;
 
             if (!(Operators.CompareString(TextBox1.Text, "", false) == 0))
             {
-                if (Operators.ConditionalCompareObjectEqual(tc2, (object)0, false))
+                if (Operators.ConditionalCompareObjectEqual(circuitRunning, (object)0, false))
                 {
                     // The split yields at least one element for non-empty text, so indexing
-                    // t2darr[0] below is within range.
-                    var darr = TextBox1.Text.Split(',');
+                    // circuitIntervals[0] below is within range.
+                    var intervals = TextBox1.Text.Split(',');
 
-                    actin1 = 0;
+                    invalidScheme = 0;
 
 
-                    // Every entry must be numeric and above zero, otherwise actin1 flags the whole
-                    // scheme. An empty entry from "5,,3" or a trailing comma counts as non-numeric
-                    // and rejects the input.
-                    foreach (var diarr in darr)
+                    // Every entry must be numeric and above zero, otherwise invalidScheme flags the
+                    // whole scheme. An empty entry from "5,,3" or a trailing comma counts as
+                    // non-numeric and rejects the input.
+                    foreach (var interval in intervals)
                     {
-                        if (Versioned.IsNumeric(diarr))
+                        if (Versioned.IsNumeric(interval))
                         {
-                            if (!(Conversions.ToDouble(diarr) > 0d))
-                                actin1 = 1;
+                            if (!(Conversions.ToDouble(interval) > 0d))
+                                invalidScheme = 1;
                         }
                         else
                         {
-                            actin1 = 1;
+                            invalidScheme = 1;
                         }
                     }
                     
-                    if (Operators.ConditionalCompareObjectEqual(actin1,1,false))
+                    if (Operators.ConditionalCompareObjectEqual(invalidScheme,1,false))
                     
                         Interaction.MsgBox("Don't be a clown, set a valid interval scheme", MsgBoxStyle.OkOnly);
                     
                     else
                     {
-                        t2darr = darr;
+                        circuitIntervals = intervals;
                         Timer2.Enabled = true;
-                        tc2 = 1;
-                        actin2 = 0;
-                        // t2rs starts as the raw string from the split; the late-bound subtract in
-                        // Timer2_Tick converts it to a number on first use, so the first tick
-                        // shows the text exactly as typed.
-                        t2rs = t2darr[0];
-                        Label8.Text = Conversions.ToString(t2rs);
+                        circuitRunning = 1;
+                        intervalIndex = 0;
+                        // intervalSecondsLeft starts as the raw string from the split; the
+                        // late-bound subtract in Timer2_Tick converts it to a number on first
+                        // use, so the first tick shows the text exactly as typed.
+                        intervalSecondsLeft = circuitIntervals[0];
+                        Label8.Text = Conversions.ToString(intervalSecondsLeft);
                         Label8.Show();
                         Button8.Text = "Stop Interval";
                         Interaction.Beep();
@@ -253,8 +253,8 @@ namespace QUAVITEC
                     // A second press while the circuit runs stops it here. It does not wait for
                     // the current segment to finish.
                     Interaction.Beep();
-                    tc2 = 0;
-                    actin2 = 0;
+                    circuitRunning = 0;
+                    intervalIndex = 0;
                     Timer2.Enabled = false;
                     Label8.Text = "Interval Stopped";
                     Button8.Text = "Start Interval";
@@ -270,30 +270,30 @@ namespace QUAVITEC
         /// Advances the circuit one second per tick. A segment of N seconds shows N, N-1 ... 1 and
         /// then spends one tick at zero before the next segment is loaded, so "5,3" beeps at the
         /// switch and runs about 10 ticks in all. Stopping is two-stage: the last segment only sets
-        /// tc2 to 0, and the next tick disables the timer and shows the completion text.
+        /// circuitRunning to 0, and the next tick disables the timer and shows the completion text.
         /// </summary>
         private void Timer2_Tick(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(tc2, (object)1, false))
+            if (Operators.ConditionalCompareObjectEqual(circuitRunning, (object)1, false))
             {
-                if (Operators.ConditionalCompareObjectLess(actin2, t2darr.Length, false))
+                if (Operators.ConditionalCompareObjectLess(intervalIndex, circuitIntervals.Length, false))
                 {
-                    if (Operators.ConditionalCompareObjectGreater(t2rs, 0, false))
+                    if (Operators.ConditionalCompareObjectGreater(intervalSecondsLeft, 0, false))
                     {
-                        Label8.Text = Conversions.ToString(t2rs);
-                        t2rs = Operators.SubtractObject(t2rs, 1);
+                        Label8.Text = Conversions.ToString(intervalSecondsLeft);
+                        intervalSecondsLeft = Operators.SubtractObject(intervalSecondsLeft, 1);
                     }
                     else
                     {
-                        if (Operators.ConditionalCompareObjectLess(actin2, t2darr.Length - 1, false))
+                        if (Operators.ConditionalCompareObjectLess(intervalIndex, circuitIntervals.Length - 1, false))
                         {
                             Interaction.Beep();
-                            actin2 = Operators.AddObject(actin2, 1);
-                            t2rs = t2darr[Conversions.ToInteger(actin2)];
+                            intervalIndex = Operators.AddObject(intervalIndex, 1);
+                            intervalSecondsLeft = circuitIntervals[Conversions.ToInteger(intervalIndex)];
                         }
                         else
                         {
-                            tc2 = 0;
+                            circuitRunning = 0;
                             Interaction.Beep();
                         }
                     }
