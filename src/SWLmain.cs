@@ -43,7 +43,7 @@ namespace QUAVITEC
         private void Button1_Click(object sender, EventArgs e)
         {
             if (Operators.CompareString(RichTextBox1.Text, "", false) != 0)
-                ListBox1.Items.Add(RichTextBox1.Text.ToString());
+                ListBox1.Items.Add(RichTextBox1.Text);
             else
             {
                 Interaction.MsgBox("Don't be a clown, write something", MsgBoxStyle.OkOnly);
@@ -99,7 +99,7 @@ namespace QUAVITEC
                 logWriter.Close();
                 // Reloads the whole file so RichTextBox3 matches what is on disk. This replaces
                 // the text appended to it just above.
-                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile)).ToString();
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile));
             }
             else
             {
@@ -135,7 +135,7 @@ namespace QUAVITEC
             {
                 File.Create(Conversions.ToString(recordsFile)).Close();
             }
-            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile)).ToString();
+            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile));
         }
 
 
@@ -149,7 +149,7 @@ namespace QUAVITEC
         {
             // restRunning works as a toggle: 0 means idle and the press starts the timer, any other
             // value means running and the press stops it.
-            if (Operators.ConditionalCompareObjectEqual(restRunning, (object)0, false))
+            if (Operators.ConditionalCompareObjectEqual(restRunning, 0, false))
             {
                 if (decimal.Compare(NumericUpDown1.Value, 0m) > 0)
                 {
@@ -203,7 +203,7 @@ namespace QUAVITEC
 
             if (!(Operators.CompareString(TextBox1.Text, "", false) == 0))
             {
-                if (Operators.ConditionalCompareObjectEqual(circuitRunning, (object)0, false))
+                if (Operators.ConditionalCompareObjectEqual(circuitRunning, 0, false))
                 {
                     // The split yields at least one element for non-empty text, so indexing
                     // circuitIntervals[0] below is within range.
@@ -228,7 +228,7 @@ namespace QUAVITEC
                         }
                     }
                     
-                    if (Operators.ConditionalCompareObjectEqual(invalidScheme,1,false))
+                    if (invalidScheme == 1)
                     
                         Interaction.MsgBox("Don't be a clown, set a valid interval scheme", MsgBoxStyle.OkOnly);
                     
@@ -274,7 +274,7 @@ namespace QUAVITEC
         /// </summary>
         private void Timer2_Tick(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(circuitRunning, (object)1, false))
+            if (Operators.ConditionalCompareObjectEqual(circuitRunning, 1, false))
             {
                 if (Operators.ConditionalCompareObjectLess(intervalIndex, circuitIntervals.Length, false))
                 {
@@ -317,7 +317,7 @@ namespace QUAVITEC
         {
             OpenFileDialog1.ShowDialog();
 
-            TextBox2.Text = OpenFileDialog1.FileName.ToString();
+            TextBox2.Text = OpenFileDialog1.FileName;
         }
         private void Button10_Click(object sender, EventArgs e)
         {
@@ -329,7 +329,7 @@ namespace QUAVITEC
                 // Overwrites records.swlf with the chosen file. The previous records are lost
                 // unless a backup was made first with Button6.
                 QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(TextBox2.Text, Conversions.ToString(recordsFile), true);
-                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile)).ToString();
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile));
             }
         }
 
