@@ -8,10 +8,10 @@ namespace QUAVITEC
 {
     public partial class SWLmain : Form
     {
-        private object recordsFolder;
-        private object recordsFile;
-        private object backupFolder;
-        private object backupFile;
+        private string recordsFolder;
+        private string recordsFile;
+        private string backupFolder;
+        private string backupFile;
         private object restRunning;
         private object pb1r;
         private object restSecondsLeft;
@@ -90,7 +90,7 @@ namespace QUAVITEC
                 // timestamp followed by the session lines. Earlier saves are never overwritten.
                 // RichTextBox2 is not cleared afterward, so saving twice writes the same session
                 // twice.
-                StreamWriter logWriter = QUAVITEC.My.MyProject.Computer.FileSystem.OpenTextFileWriter(Conversions.ToString(recordsFile), true);
+                StreamWriter logWriter = QUAVITEC.My.MyProject.Computer.FileSystem.OpenTextFileWriter(recordsFile, true);
                 logWriter.WriteLine("\r\nLog: " + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                 foreach (string line in RichTextBox2.Lines)
                 {
@@ -99,7 +99,7 @@ namespace QUAVITEC
                 logWriter.Close();
                 // Reloads the whole file so RichTextBox3 matches what is on disk. This replaces
                 // the text appended to it just above.
-                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile));
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(recordsFile);
             }
             else
             {
@@ -122,27 +122,27 @@ namespace QUAVITEC
             Label6.Hide();
             Label8.Hide();
 
-            if (!Directory.Exists(Conversions.ToString(recordsFolder)))
-                Directory.CreateDirectory(Conversions.ToString(recordsFolder));
+            if (!Directory.Exists(recordsFolder))
+                Directory.CreateDirectory(recordsFolder);
 
-            if (!Directory.Exists(Conversions.ToString(backupFolder)))
-                Directory.CreateDirectory(Conversions.ToString(backupFolder));
+            if (!Directory.Exists(backupFolder))
+                Directory.CreateDirectory(backupFolder);
 
             // Creates an empty records file on first run, so that ReadAllText here and the later
             // appends find a file in place. File.Create's stream is closed right away so that the
             // file is not held open.
-            if (!QUAVITEC.My.MyProject.Computer.FileSystem.FileExists(Conversions.ToString(recordsFile)))
+            if (!QUAVITEC.My.MyProject.Computer.FileSystem.FileExists(recordsFile))
             {
-                File.Create(Conversions.ToString(recordsFile)).Close();
+                File.Create(recordsFile).Close();
             }
-            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile));
+            RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(recordsFile);
         }
 
 
         private void Button6_Click(object sender, EventArgs e)
         {
             // Always overwrites the single backup file, so only the latest backup is kept.
-            QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(recordsFile), Conversions.ToString(backupFile), true);
+            QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(recordsFile, backupFile, true);
         }
 
         private void Button7_Click(object sender, EventArgs e)
@@ -328,8 +328,8 @@ namespace QUAVITEC
             {
                 // Overwrites records.swlf with the chosen file. The previous records are lost
                 // unless a backup was made first with Button6.
-                QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(TextBox2.Text, Conversions.ToString(recordsFile), true);
-                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(recordsFile));
+                QUAVITEC.My.MyProject.Computer.FileSystem.CopyFile(TextBox2.Text, recordsFile, true);
+                RichTextBox3.Text = QUAVITEC.My.MyProject.Computer.FileSystem.ReadAllText(recordsFile);
             }
         }
 
